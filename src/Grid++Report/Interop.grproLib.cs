@@ -267,4 +267,187 @@ namespace grproLib
             this.m_ExportEndDelegate = null;
         }
     }
+
+    [ComImport()]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [Guid("9587813F-0A37-45A4-89A2-DEAA01B21E0E")]
+    public interface _IGridppReportEvents
+    {
+
+        [DispId(1)]
+        void Initialize();
+
+        [DispId(2)]
+        void FetchRecord(ref bool eof);
+
+        [DispId(3)]
+        void BeforePostRecord();
+
+        [DispId(4)]
+        void BeforeSort(string sortFields);
+
+        [DispId(5)]
+        void ProcessBegin();
+
+        [DispId(6)]
+        void ProcessEnd();
+
+        [DispId(7)]
+        void GroupBegin(IGRGroup group);
+
+        [DispId(8)]
+        void GroupEnd(IGRGroup group);
+
+        [DispId(9)]
+        void ProcessRecord();
+
+        [DispId(10)]
+        void PageProcessRecord();
+
+        [DispId(11)]
+        void PageStart();
+
+        [DispId(12)]
+        void PageEnd();
+
+        [DispId(13)]
+        void SectionFormat(IGRSection section);
+
+        [DispId(14)]
+        void FieldGetDisplayText(IGRField field);
+
+        [DispId(15)]
+        void TextBoxGetDisplayText(IGRTextBox textBox);
+
+        [DispId(16)]
+        void PrintBegin();
+
+        [DispId(17)]
+        void PrintEnd();
+
+        [DispId(18)]
+        void PrintPage(int pageNo);
+
+        [DispId(19)]
+        void PrintAborted();
+
+        [DispId(20)]
+        void ExportBegin(IGRExportOption option);
+
+        [DispId(21)]
+        void ExportEnd(IGRExportOption option);
+    }
+
+    [ComVisible(false)]
+    public delegate void _IGridppReportEvents_InitializeEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _IGridppReportEvents_FetchRecordEventHandler(ref bool eof);
+
+    [ComVisible(false)]
+    public delegate void _IGridppReportEvents_BeforePostRecordEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _IGridppReportEvents_BeforeSortEventHandler(string sortFields);
+
+    [ComVisible(false)]
+    public delegate void _IGridppReportEvents_ProcessBeginEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _IGridppReportEvents_ProcessEndEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _IGridppReportEvents_GroupBeginEventHandler(IGRGroup group);
+
+    [ComVisible(false)]
+    public delegate void _IGridppReportEvents_GroupEndEventHandler(IGRGroup group);
+
+    [ComVisible(false)]
+    public delegate void _IGridppReportEvents_ProcessRecordEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _IGridppReportEvents_PageProcessRecordEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _IGridppReportEvents_PageStartEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _IGridppReportEvents_PageEndEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _IGridppReportEvents_SectionFormatEventHandler(IGRSection section);
+
+    [ComVisible(false)]
+    public delegate void _IGridppReportEvents_FieldGetDisplayTextEventHandler(IGRField field);
+
+    [ComVisible(false)]
+    public delegate void _IGridppReportEvents_TextBoxGetDisplayTextEventHandler(IGRTextBox textBox);
+
+    [ComVisible(false)]
+    public delegate void _IGridppReportEvents_PrintBeginEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _IGridppReportEvents_PrintEndEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _IGridppReportEvents_PrintPageEventHandler(int pageNo);
+
+    [ComVisible(false)]
+    public delegate void _IGridppReportEvents_PrintAbortedEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _IGridppReportEvents_ExportBeginEventHandler(IGRExportOption option);
+
+    [ComVisible(false)]
+    public delegate void _IGridppReportEvents_ExportEndEventHandler(IGRExportOption option);
+
+    [ComEventInterface(typeof(_IGridppReportEvents), typeof(_IGridppReportEvents_EventProvider))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
+    public interface _IGridppReportEvents_Event
+    {
+
+        event _IGridppReportEvents_InitializeEventHandler Initialize;
+
+        event _IGridppReportEvents_FetchRecordEventHandler FetchRecord;
+
+        event _IGridppReportEvents_BeforePostRecordEventHandler BeforePostRecord;
+
+        event _IGridppReportEvents_BeforeSortEventHandler BeforeSort;
+
+        event _IGridppReportEvents_ProcessBeginEventHandler ProcessBegin;
+
+        event _IGridppReportEvents_ProcessEndEventHandler ProcessEnd;
+
+        event _IGridppReportEvents_GroupBeginEventHandler GroupBegin;
+
+        event _IGridppReportEvents_GroupEndEventHandler GroupEnd;
+
+        event _IGridppReportEvents_ProcessRecordEventHandler ProcessRecord;
+
+        event _IGridppReportEvents_PageProcessRecordEventHandler PageProcessRecord;
+
+        event _IGridppReportEvents_PageStartEventHandler PageStart;
+
+        event _IGridppReportEvents_PageEndEventHandler PageEnd;
+
+        event _IGridppReportEvents_SectionFormatEventHandler SectionFormat;
+
+        event _IGridppReportEvents_FieldGetDisplayTextEventHandler FieldGetDisplayText;
+
+        event _IGridppReportEvents_TextBoxGetDisplayTextEventHandler TextBoxGetDisplayText;
+
+        event _IGridppReportEvents_PrintBeginEventHandler PrintBegin;
+
+        event _IGridppReportEvents_PrintEndEventHandler PrintEnd;
+
+        event _IGridppReportEvents_PrintPageEventHandler PrintPage;
+
+        event _IGridppReportEvents_PrintAbortedEventHandler PrintAborted;
+
+        event _IGridppReportEvents_ExportBeginEventHandler ExportBegin;
+
+        event _IGridppReportEvents_ExportEndEventHandler ExportEnd;
+    }
 }

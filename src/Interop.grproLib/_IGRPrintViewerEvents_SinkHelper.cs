@@ -177,4 +177,109 @@ namespace grproLib
          }
       }
    }
+
+   [global::System.Runtime.InteropServices.ComImport]
+   [global::System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+   [global::System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+   [global::System.Runtime.InteropServices.Guid("E69134F6-E452-4356-AFC7-515CD7AF225F")]
+   public interface _IGRPrintViewerEvents
+   {
+      [global::System.Runtime.InteropServices.DispId(-600)]
+      void Click();
+      [global::System.Runtime.InteropServices.DispId(-601)]
+      void DblClick();
+      [global::System.Runtime.InteropServices.DispId(-602)]
+      void KeyDown(GRShiftStates shift, short keyCode);
+      [global::System.Runtime.InteropServices.DispId(-603)]
+      void KeyPress(sbyte keyAscii);
+      [global::System.Runtime.InteropServices.DispId(-604)]
+      void KeyUp(GRShiftStates shift, short keyCode);
+      [global::System.Runtime.InteropServices.DispId(-605)]
+      void MouseDown(grproLib.GRMouseButton button, GRShiftStates shift, short x, short y);
+      [global::System.Runtime.InteropServices.DispId(-607)]
+      void MouseUp(grproLib.GRMouseButton button, GRShiftStates shift, short x, short y);
+      [global::System.Runtime.InteropServices.DispId(-606)]
+      void MouseMove(GRShiftStates shift, short x, short y);
+      [global::System.Runtime.InteropServices.DispId(1)]
+      void CurPageChange(short pageNo);
+      [global::System.Runtime.InteropServices.DispId(2)]
+      void StatusChange();
+      [global::System.Runtime.InteropServices.DispId(3)]
+      void RulerClick(bool value);
+      [global::System.Runtime.InteropServices.DispId(4)]
+      void RulerDblClick(bool value);
+      [global::System.Runtime.InteropServices.DispId(5)]
+      void PageClick();
+      [global::System.Runtime.InteropServices.DispId(6)]
+      void PageDblClick();
+      [global::System.Runtime.InteropServices.DispId(7)]
+      void CloseButtonClick();
+   }
+
+   [global::System.Runtime.InteropServices.ComVisible(false)]
+   public delegate void _IGRPrintViewerEvents_ClickEventHandler();
+
+   [global::System.Runtime.InteropServices.ComVisible(false)]
+   public delegate void _IGRPrintViewerEvents_DblClickEventHandler();
+
+   [global::System.Runtime.InteropServices.ComVisible(false)]
+   public delegate void _IGRPrintViewerEvents_KeyDownEventHandler(GRShiftStates shift, short keyCode);
+
+   [global::System.Runtime.InteropServices.ComVisible(false)]
+   public delegate void _IGRPrintViewerEvents_KeyPressEventHandler(sbyte keyAscii);
+
+   [global::System.Runtime.InteropServices.ComVisible(false)]
+   public delegate void _IGRPrintViewerEvents_KeyUpEventHandler(GRShiftStates shift, short keyCode);
+
+   [global::System.Runtime.InteropServices.ComVisible(false)]
+   public delegate void _IGRPrintViewerEvents_MouseDownEventHandler(grproLib.GRMouseButton button, GRShiftStates shift, short x, short y);
+
+   [global::System.Runtime.InteropServices.ComVisible(false)]
+   public delegate void _IGRPrintViewerEvents_MouseUpEventHandler(grproLib.GRMouseButton button, GRShiftStates shift, short x, short y);
+
+   [global::System.Runtime.InteropServices.ComVisible(false)]
+   public delegate void _IGRPrintViewerEvents_MouseMoveEventHandler(GRShiftStates shift, short x, short y);
+
+   [global::System.Runtime.InteropServices.ComVisible(false)]
+   public delegate void _IGRPrintViewerEvents_CurPageChangeEventHandler(short pageNo);
+
+   [global::System.Runtime.InteropServices.ComVisible(false)]
+   public delegate void _IGRPrintViewerEvents_StatusChangeEventHandler();
+
+   [global::System.Runtime.InteropServices.ComVisible(false)]
+   public delegate void _IGRPrintViewerEvents_RulerClickEventHandler(bool value);
+
+   [global::System.Runtime.InteropServices.ComVisible(false)]
+   public delegate void _IGRPrintViewerEvents_RulerDblClickEventHandler(bool value);
+
+   [global::System.Runtime.InteropServices.ComVisible(false)]
+   public delegate void _IGRPrintViewerEvents_PageClickEventHandler();
+
+   [global::System.Runtime.InteropServices.ComVisible(false)]
+   public delegate void _IGRPrintViewerEvents_PageDblClickEventHandler();
+
+   [global::System.Runtime.InteropServices.ComVisible(false)]
+   public delegate void _IGRPrintViewerEvents_CloseButtonClickEventHandler();
+
+   [global::System.Runtime.InteropServices.ComEventInterface(typeof(_IGRPrintViewerEvents), typeof(_IGRPrintViewerEvents_EventProvider))]
+   [global::System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+   [global::System.Runtime.InteropServices.ComVisible(false)]
+   public interface _IGRPrintViewerEvents_Event
+   {
+      event _IGRPrintViewerEvents_ClickEventHandler Click;
+      event _IGRPrintViewerEvents_DblClickEventHandler DblClick;
+      event _IGRPrintViewerEvents_KeyDownEventHandler KeyDown;
+      event _IGRPrintViewerEvents_KeyPressEventHandler KeyPress;
+      event _IGRPrintViewerEvents_KeyUpEventHandler KeyUp;
+      event _IGRPrintViewerEvents_MouseDownEventHandler MouseDown;
+      event _IGRPrintViewerEvents_MouseUpEventHandler MouseUp;
+      event _IGRPrintViewerEvents_MouseMoveEventHandler MouseMove;
+      event _IGRPrintViewerEvents_CurPageChangeEventHandler CurPageChange;
+      event _IGRPrintViewerEvents_StatusChangeEventHandler StatusChange;
+      event _IGRPrintViewerEvents_RulerClickEventHandler RulerClick;
+      event _IGRPrintViewerEvents_RulerDblClickEventHandler RulerDblClick;
+      event _IGRPrintViewerEvents_PageClickEventHandler PageClick;
+      event _IGRPrintViewerEvents_PageDblClickEventHandler PageDblClick;
+      event _IGRPrintViewerEvents_CloseButtonClickEventHandler CloseButtonClick;
+   }
 }

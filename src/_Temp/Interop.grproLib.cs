@@ -312,4 +312,113 @@ namespace grproLib
         [DispId(220)]
         void _RefreshPrinter();
     }
+    
+    [ComImport()]
+    [CoClass(typeof(grproLib.GridppReportClass))]
+    [Guid("4FA44042-1421-46DE-9ACA-A44753FF06C6")]
+    public interface GridppReport : grproLib.IGridppReport, grproLib._IGridppReportEvents_Event
+    {
+    }
+    
+    [ComImport()]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    [Guid("3B713E3F-C4D5-4603-AEA8-9DE20C2922E4")]
+    public interface IGRObject
+    {
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1003)]
+        void Assign([MarshalAs(UnmanagedType.Interface)] [In()] grproLib.IGRObject Object);
+    }
+    
+    [ComImport()]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    [Guid("389DD444-D570-41C2-9C95-AE90B475ABC0")]
+    public interface IGRReportFooter
+    {
+    }
+    
+    [ComImport()]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    [Guid("16A16B14-41E6-4D66-8014-AB2E21BE2712")]
+    public interface IGRReportHeader
+    {
+    }
+    
+    [ComImport()]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    [Guid("9C761175-2205-4390-B6E8-FAAF1B630329")]
+    public interface IGRPageHeader
+    {
+    }
+    
+    [ComImport()]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    [Guid("86720915-987A-420D-9A91-4F0F4B546920")]
+    public interface IGRPageFooter
+    {
+    }
+    
+    [ComImport()]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    [Guid("F412BCFA-E6AF-4D7F-BC6C-317F392AD167")]
+    public interface IGRDetailGrid
+    {
+    }
+    
+    [ComImport()]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    [Guid("887106BC-8950-4C99-A100-EA6C9B7BF464")]
+    public interface IGRControl
+    {
+    }
+    
+    [ComImport()]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    [Guid("ECAD6B4A-4A2F-44A2-A5C0-9E3ECAE2EDC1")]
+    public interface IGRColumn
+    {
+    }
+    
+    [ComImport()]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    [Guid("6E568E08-A3ED-4920-BDB6-F565EDD47AA3")]
+    public interface IGRField
+    {
+    }
+    
+    [ComImport()]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    [Guid("A43FD3B6-9DC5-4C6F-B243-4D31939847FA")]
+    public interface IGRParameter
+    {
+    }
+    
+    [ComImport()]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    [Guid("55F811D4-29AD-429D-B7BA-D6D3063FED97")]
+    public interface IGRExportOption
+    {
+    }
+    
+    [ComImport()]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    [Guid("528A9BA6-DAEB-4BB1-8BC8-E6BDA50A3E86")]
+    public interface IGRGroup
+    {
+    }
+    
+    [ComImport()]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    [Guid("C3C68FF0-7ADA-4AA0-99E2-CF257F5720BE")]
+    public interface IGRSection
+    {
+    }
+    
+    [ComImport()]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    [Guid("09CCEE46-4E19-4736-AAB6-7DB548F5F269")]
+    public interface IGRTextBox
+    {
+    }
 }

@@ -4,6 +4,34 @@ using System.Runtime.InteropServices;
 
 namespace grproLib
 {
+    [Guid("8E0ED0BC-5C74-4BC2-A058-74F88D83D275")]
+    public enum GRExportType : int
+    {
+    }
+    [Guid("64E71D5B-0A84-46B8-A223-7F2EE3672BCB")]
+    public enum GRMouseButton : int
+    {
+    }
+    [Guid("DE4B43AF-79B8-4D20-960E-60C6CA50DEF0")]
+    public enum GRParameterDataType : int
+    {
+    }
+    [Guid("1E87E8A1-ACE7-46EF-9A28-A27607DF3A54")]
+    public enum GRPrintGenerateStyle : int
+    {
+    }
+    [Guid("E61EDA31-E4D9-4DAF-ABB2-C938BDA694B4")]
+    public enum GRSharePrintSetupOption : int
+    {
+    }
+    [Guid("70E37623-C76F-437D-9B37-A546FA24D9B2")]
+    public enum GRShiftStates : int
+    {
+    }
+    [Guid("6EDBFF19-8D57-4DE7-A47A-1BF35FD6C3C5")]
+    public enum GRSystemImage : int
+    {
+    }
     [Guid("6613E652-BAEC-4ADE-A8FD-85DFCD70854E")]
     public enum GRSystemVarType : int
     {
@@ -320,5 +348,26 @@ namespace grproLib
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(220)]
         public virtual extern void _RefreshPrinter();
+        public virtual extern event _IGridppReportEvents_InitializeEventHandler Initialize;
+        public virtual extern event _IGridppReportEvents_FetchRecordEventHandler FetchRecord;
+        public virtual extern event _IGridppReportEvents_BeforePostRecordEventHandler BeforePostRecord;
+        public virtual extern event _IGridppReportEvents_BeforeSortEventHandler BeforeSort;
+        public virtual extern event _IGridppReportEvents_ProcessBeginEventHandler ProcessBegin;
+        public virtual extern event _IGridppReportEvents_ProcessEndEventHandler ProcessEnd;
+        public virtual extern event _IGridppReportEvents_GroupBeginEventHandler GroupBegin;
+        public virtual extern event _IGridppReportEvents_GroupEndEventHandler GroupEnd;
+        public virtual extern event _IGridppReportEvents_ProcessRecordEventHandler ProcessRecord;
+        public virtual extern event _IGridppReportEvents_PageProcessRecordEventHandler PageProcessRecord;
+        public virtual extern event _IGridppReportEvents_PageStartEventHandler PageStart;
+        public virtual extern event _IGridppReportEvents_PageEndEventHandler PageEnd;
+        public virtual extern event _IGridppReportEvents_SectionFormatEventHandler SectionFormat;
+        public virtual extern event _IGridppReportEvents_FieldGetDisplayTextEventHandler FieldGetDisplayText;
+        public virtual extern event _IGridppReportEvents_TextBoxGetDisplayTextEventHandler TextBoxGetDisplayText;
+        public virtual extern event _IGridppReportEvents_PrintBeginEventHandler PrintBegin;
+        public virtual extern event _IGridppReportEvents_PrintEndEventHandler PrintEnd;
+        public virtual extern event _IGridppReportEvents_PrintPageEventHandler PrintPage;
+        public virtual extern event _IGridppReportEvents_PrintAbortedEventHandler PrintAborted;
+        public virtual extern event _IGridppReportEvents_ExportBeginEventHandler ExportBegin;
+        public virtual extern event _IGridppReportEvents_ExportEndEventHandler ExportEnd;
     }
 }
