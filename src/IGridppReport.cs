@@ -15,12 +15,12 @@ namespace grproLib
         new void Assign([MarshalAs(UnmanagedType.Interface)] [In()] grproLib.IGRObject Object);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1000)]
         void _ObjSave();
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1001)]
         void _ObjLoad();
         
@@ -201,12 +201,12 @@ namespace grproLib
         object SaveToVariant();
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(148)]
         bool LoadFromMemory([In()] ref byte pData, [In()] uint ByteCount);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(149)]
         bool SaveToMemory([ComAliasName("stdole.OLE_HANDLE")] out int ppData, out uint pBytesCount);
         
@@ -219,7 +219,7 @@ namespace grproLib
         void LoadBackImageFromFile([MarshalAs(UnmanagedType.BStr)] [In()] string PathFile);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(161)]
         void LoadBackImageFromMemory([In()] ref byte pBuffer, [In()] uint BytesCount);
         
@@ -228,7 +228,7 @@ namespace grproLib
         void LoadWatermarkFromFile([MarshalAs(UnmanagedType.BStr)] [In()] string PathFile);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(163)]
         void LoadWatermarkFromMemory([In()] ref byte pBuffer, [In()] uint BytesCount);
         
@@ -267,48 +267,48 @@ namespace grproLib
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(201)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: ComAliasName("stdole.OLE_HANDLE")]
         int get__SystemImage([ComAliasName("grproLib.GRSystemImage")] [In()] GRSystemImage SystemImage);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(210)]
         void _ObjSaveBegin();
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(211)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _ObjSaveEnd([ComAliasName("stdole.OLE_HANDLE")] out int ppData, out uint pBytesCount);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(212)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _ObjLoadBegin([In()] ref byte pData, [In()] uint BytesCount);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(213)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _ObjLoadEnd();
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(214)]
         bool _ObjLoadEof();
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(215)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         GridppReport _CreateProxyReport();
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(216)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _DestroyProxyReport();
         
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(220)]
         void _RefreshPrinter();
     }
